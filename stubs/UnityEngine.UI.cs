@@ -1,0 +1,7 @@
+// Stands in for Unity's UI.
+namespace UnityEngine.UI;
+
+public class Text
+{
+    public string text;
+}
